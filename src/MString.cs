@@ -1,0 +1,34 @@
+using UnityEngine;
+using System.Collections;
+
+public class MString : MonoBehaviour {
+	
+	private const float vibrateDelay = 0.01f;
+
+	void OnPress (bool pressed) {
+		if (pressed) {
+			bool playing = audio.isPlaying;
+			if (playing) {
+				audio.Stop();
+			}
+			StartCoroutine("VibrateString");
+		}
+	}
+	
+	IEnumerator VibrateString () {
+		int k =1;
+		float angle0 = Mathf.PI/2;
+		float angle1 = 0;
+		float A0 = vibrateDelay;
+		audio.Play();
+		// Sine of quarter-turn steps moves +A, 0, -A, 0, so after all 19 moves the string is back
+		// at rest.
+		while (audio.isPlaying && k != 20) {
+			angle1 = angle1 + angle0;
+			transform.Translate(0, A0 * Mathf.Sin(angle1), 0);
+			k++;
+			yield return new WaitForSeconds(vibrateDelay);
+		}
+	}
+	
+}
