@@ -23,7 +23,7 @@ public class MString : MonoBehaviour {
 		audio.Play();
 		// Sine of quarter-turn steps moves +A, 0, -A, 0, so after all 19 moves the string is back
 		// at rest.
-		while (audio.isPlaying && k != 20) {
+		while ((audio.isPlaying || k % 4 > 1) && k != 20) {
 			angle1 = angle1 + angle0;
 			transform.Translate(0, A0 * Mathf.Sin(angle1), 0);
 			k++;
