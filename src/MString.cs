@@ -7,8 +7,7 @@ public class MString : MonoBehaviour {
 
 	void OnPress (bool pressed) {
 		if (pressed) {
-			bool playing = audio.isPlaying;
-			if (playing) {
+			if (audio.isPlaying) {
 				audio.Stop();
 			}
 			StartCoroutine("VibrateString");
