@@ -16,15 +16,15 @@ public class MString : MonoBehaviour {
 	
 	IEnumerator VibrateString () {
 		int k =1;
-		float angle0 = Mathf.PI/2;
-		float angle1 = 0;
+		float angleStep = Mathf.PI/2;
+		float angle = 0;
 		float A0 = vibrateDelay;
 		audio.Play();
 		// Sine of quarter-turn steps moves +A, 0, -A, 0, so after all 19 moves the string is back
 		// at rest.
 		while ((audio.isPlaying || k % 4 > 1) && k != 20) {
-			angle1 = angle1 + angle0;
-			transform.Translate(0, A0 * Mathf.Sin(angle1), 0);
+			angle = angle + angleStep;
+			transform.Translate(0, A0 * Mathf.Sin(angle), 0);
 			k++;
 			yield return new WaitForSeconds(vibrateDelay);
 		}
